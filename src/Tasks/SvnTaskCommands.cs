@@ -1,0 +1,12 @@
+using Shake.Messages;
+
+namespace Shake.Tasks
+{
+    public enum SvnTaskCommands
+    {
+        Checkout,
+        Update,
+        Add,
+        Commit
+    }
+}
