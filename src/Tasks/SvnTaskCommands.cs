@@ -1,5 +1,3 @@
-using Shake.Messages;
-
 namespace Shake.Tasks
 {
     public enum SvnTaskCommands
